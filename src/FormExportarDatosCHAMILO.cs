@@ -370,7 +370,7 @@ namespace ExportarDatosChamilo
 
         private void buttonConsulta4_Enter(object sender, EventArgs e)
         {
-
+            labelTitulo.Focus();
         }
 
         #endregion
