@@ -24,43 +24,18 @@ namespace System.Data.SqlClient
         }
     }
 
-    public class SqlParameter
+    public class SqlParameter : NpgsqlParameter
     {
-        internal readonly NpgsqlParameter Parametro;
-
-        public SqlParameter(string nombre, object valor)
+        public SqlParameter(string nombre, object valor) : base(nombre, valor)
         {
-            Parametro = new NpgsqlParameter(nombre, valor);
         }
     }
 
-    public class SqlParameterCollection
+    public class SqlCommand : NpgsqlCommand
     {
-        private readonly NpgsqlParameterCollection parametros;
-
-        internal SqlParameterCollection(NpgsqlParameterCollection parametros)
+        public SqlCommand(string txt_consulta, SqlConnection conexion) : base(txt_consulta, conexion.Conexion)
         {
-            this.parametros = parametros;
         }
-
-        public void AddRange(SqlParameter[] valores)
-        {
-            foreach (var valor in valores)
-                parametros.Add(valor.Parametro);
-        }
-    }
-
-    public class SqlCommand
-    {
-        internal readonly NpgsqlCommand Comando;
-
-        public SqlCommand(string txt_consulta, SqlConnection conexion)
-        {
-            Comando = new NpgsqlCommand(txt_consulta, conexion.Conexion);
-            Parameters = new SqlParameterCollection(Comando.Parameters);
-        }
-
-        public SqlParameterCollection Parameters { get; }
     }
 
     public class SqlDataAdapter : IDisposable
@@ -69,7 +44,7 @@ namespace System.Data.SqlClient
 
         public SqlDataAdapter(SqlCommand comando)
         {
-            adaptador = new NpgsqlDataAdapter(comando.Comando);
+            adaptador = new NpgsqlDataAdapter(comando);
         }
 
         public int Fill(DataTable tabla)
