@@ -135,20 +135,23 @@ namespace ExportarDatosChamilo
         /// <summary>
         /// Fills the given table with the query result over a fresh connection. Rows are appended
         /// to whatever the table already holds, so callers pass a new DataTable for each query. If
-        /// Open or Fill throws, the exception reaches the caller and Close is never reached.
+        /// Open or Fill throws, the exception reaches the caller; the connection and the command
+        /// are disposed either way.
         /// </summary>
         private void consultaDatos(ref DataTable consulta, string txt_consulta, params SqlParameter[] parametros)
         {
-            var conexion = new System.Data.SqlClient.SqlConnection(CADENA_CONEXION);
-            var sql = new System.Data.SqlClient.SqlCommand(txt_consulta, conexion);
-            if (parametros != null && parametros.Length > 0)
-                sql.Parameters.AddRange(parametros);
+            using (var conexion = new System.Data.SqlClient.SqlConnection(CADENA_CONEXION))
+            using (var sql = new System.Data.SqlClient.SqlCommand(txt_consulta, conexion))
+            {
+                if (parametros != null && parametros.Length > 0)
+                    sql.Parameters.AddRange(parametros);
 
-            conexion.Open();
-            System.Data.SqlClient.SqlDataAdapter sqlDAP = new System.Data.SqlClient.SqlDataAdapter(sql);
-            sqlDAP.Fill(consulta);
-            conexion.Close();
-            sqlDAP.Dispose();
+                conexion.Open();
+                System.Data.SqlClient.SqlDataAdapter sqlDAP = new System.Data.SqlClient.SqlDataAdapter(sql);
+                sqlDAP.Fill(consulta);
+                conexion.Close();
+                sqlDAP.Dispose();
+            }
         }
 
         /// <summary>

@@ -4,7 +4,7 @@ using Npgsql;
 
 namespace System.Data.SqlClient
 {
-    public class SqlConnection
+    public class SqlConnection : IDisposable
     {
         internal readonly NpgsqlConnection Conexion;
 
@@ -21,6 +21,11 @@ namespace System.Data.SqlClient
         public void Close()
         {
             Conexion.Close();
+        }
+
+        public void Dispose()
+        {
+            Conexion.Dispose();
         }
     }
 
