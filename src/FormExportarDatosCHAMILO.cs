@@ -304,7 +304,7 @@ namespace ExportarDatosChamilo
                 " inner join Alumnos as a on ai.clave_unica = a.clave_unica " +
                 " inner join Materias as m on ai.clave_materia = m.clave_materia " +
                 " inner join ProfesoresMateriasHorario as pmh on ai.clave_ciclo_escolar = pmh.clave_ciclo_escolar and ai.periodo = pmh.periodo and ai.clave_materia = pmh.clave_materia and " +
-                           " ai.clave_grupo = pmh.clave_grupo and pmh.clave_materia_estatus in (" + 1 + ", " + 2 + ") " +
+                           " ai.clave_grupo = pmh.clave_grupo and pmh.clave_materia_estatus in (1, 2) " +
                 " inner join Profesores as p on pmh.rpe_profesor = p.rpe_profesor " +
                 " where " +
                 " ai.clave_ciclo_escolar = @clave_ciclo_escolar and ai.periodo = @periodo ";
