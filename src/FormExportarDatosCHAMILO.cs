@@ -87,8 +87,8 @@ namespace ExportarDatosChamilo
         #region "Eventos Iniciales":
         private void FormExportarDatosCHAMILO_Load(object sender, EventArgs e)
         {
-            panelEspera.Size = new System.Drawing.Size(380, 230);
-            panelEspera.Location = new System.Drawing.Point(452, 365);
+            panelEspera.Size = new Size(380, 230);
+            panelEspera.Location = new Point(452, 365);
             cargaPeriodos();
         }
         #endregion
@@ -140,14 +140,14 @@ namespace ExportarDatosChamilo
         /// </summary>
         private void consultaDatos(ref DataTable consulta, string txt_consulta, params SqlParameter[] parametros)
         {
-            using (var conexion = new System.Data.SqlClient.SqlConnection(CADENA_CONEXION))
-            using (var sql = new System.Data.SqlClient.SqlCommand(txt_consulta, conexion))
+            using (var conexion = new SqlConnection(CADENA_CONEXION))
+            using (var sql = new SqlCommand(txt_consulta, conexion))
             {
                 if (parametros != null && parametros.Length > 0)
                     sql.Parameters.AddRange(parametros);
 
                 conexion.Open();
-                System.Data.SqlClient.SqlDataAdapter sqlDAP = new System.Data.SqlClient.SqlDataAdapter(sql);
+                SqlDataAdapter sqlDAP = new SqlDataAdapter(sql);
                 sqlDAP.Fill(consulta);
                 conexion.Close();
                 sqlDAP.Dispose();
