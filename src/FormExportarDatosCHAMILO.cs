@@ -13,7 +13,7 @@ namespace ExportarDatosChamilo
         private Label labelTitulo;
         private ComboBox comboBoxPeriodo;
         private TextBox textBoxPeriodo;
-        private Label label2;
+        private Label labelPeriodo;
         private DataGridView dataGridViewConsulta1;
         private DataGridView dataGridViewConsulta2;
         private DataGridView dataGridViewConsulta3;
@@ -31,9 +31,9 @@ namespace ExportarDatosChamilo
         private DataTable PERIODOS = new DataTable();
         private Timer timerCargaConsultas;
         private Panel panelEspera;
-        private Panel panel21;
+        private Panel panelEsperaInterior;
         private TextBox textBoxEspera1;
-        private PictureBox pictureBox26;
+        private PictureBox pictureBoxReloj;
         private TextBox textBoxEspera2;
         private DataGridViewTextBoxColumn clave_unica;
         private DataGridViewTextBoxColumn apellido_paterno;
@@ -431,7 +431,7 @@ namespace ExportarDatosChamilo
             this.labelTitulo = new System.Windows.Forms.Label();
             this.comboBoxPeriodo = new System.Windows.Forms.ComboBox();
             this.textBoxPeriodo = new System.Windows.Forms.TextBox();
-            this.label2 = new System.Windows.Forms.Label();
+            this.labelPeriodo = new System.Windows.Forms.Label();
             this.dataGridViewConsulta1 = new System.Windows.Forms.DataGridView();
             this.dataGridViewConsulta2 = new System.Windows.Forms.DataGridView();
             this.dataGridViewConsulta3 = new System.Windows.Forms.DataGridView();
@@ -446,9 +446,9 @@ namespace ExportarDatosChamilo
             this.labelConsulta4 = new System.Windows.Forms.Label();
             this.timerCargaConsultas = new System.Windows.Forms.Timer(this.components);
             this.panelEspera = new System.Windows.Forms.Panel();
-            this.panel21 = new System.Windows.Forms.Panel();
+            this.panelEsperaInterior = new System.Windows.Forms.Panel();
             this.textBoxEspera1 = new System.Windows.Forms.TextBox();
-            this.pictureBox26 = new System.Windows.Forms.PictureBox();
+            this.pictureBoxReloj = new System.Windows.Forms.PictureBox();
             this.textBoxEspera2 = new System.Windows.Forms.TextBox();
             this.clave_unica = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.apellido_paterno = new System.Windows.Forms.DataGridViewTextBoxColumn();
@@ -493,8 +493,8 @@ namespace ExportarDatosChamilo
             ((System.ComponentModel.ISupportInitialize)(this.dataGridViewConsulta3)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.dataGridViewConsulta4)).BeginInit();
             this.panelEspera.SuspendLayout();
-            this.panel21.SuspendLayout();
-            ((System.ComponentModel.ISupportInitialize)(this.pictureBox26)).BeginInit();
+            this.panelEsperaInterior.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.pictureBoxReloj)).BeginInit();
             this.SuspendLayout();
             // 
             // labelTitulo
@@ -533,14 +533,14 @@ namespace ExportarDatosChamilo
             this.textBoxPeriodo.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
             this.textBoxPeriodo.Enter += new System.EventHandler(this.textBoxPeriodo_Enter);
             // 
-            // label2
+            // labelPeriodo
             // 
-            this.label2.AutoSize = true;
-            this.label2.Location = new System.Drawing.Point(15, 24);
-            this.label2.Name = "label2";
-            this.label2.Size = new System.Drawing.Size(64, 18);
-            this.label2.TabIndex = 4;
-            this.label2.Text = "Periodo";
+            this.labelPeriodo.AutoSize = true;
+            this.labelPeriodo.Location = new System.Drawing.Point(15, 24);
+            this.labelPeriodo.Name = "labelPeriodo";
+            this.labelPeriodo.Size = new System.Drawing.Size(64, 18);
+            this.labelPeriodo.TabIndex = 4;
+            this.labelPeriodo.Text = "Periodo";
             // 
             // dataGridViewConsulta1
             // 
@@ -813,7 +813,7 @@ namespace ExportarDatosChamilo
             // 
             this.panelEspera.BackColor = System.Drawing.Color.Gold;
             this.panelEspera.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.panelEspera.Controls.Add(this.panel21);
+            this.panelEspera.Controls.Add(this.panelEsperaInterior);
             this.panelEspera.Location = new System.Drawing.Point(239, 18);
             this.panelEspera.Margin = new System.Windows.Forms.Padding(4);
             this.panelEspera.Name = "panelEspera";
@@ -822,17 +822,17 @@ namespace ExportarDatosChamilo
             this.panelEspera.Visible = false;
             this.panelEspera.VisibleChanged += new System.EventHandler(this.panelEspera_VisibleChanged);
             // 
-            // panel21
+            // panelEsperaInterior
             // 
-            this.panel21.BackColor = System.Drawing.Color.LemonChiffon;
-            this.panel21.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
-            this.panel21.Controls.Add(this.textBoxEspera1);
-            this.panel21.Controls.Add(this.pictureBox26);
-            this.panel21.Controls.Add(this.textBoxEspera2);
-            this.panel21.Location = new System.Drawing.Point(3, 3);
-            this.panel21.Name = "panel21";
-            this.panel21.Size = new System.Drawing.Size(370, 220);
-            this.panel21.TabIndex = 122;
+            this.panelEsperaInterior.BackColor = System.Drawing.Color.LemonChiffon;
+            this.panelEsperaInterior.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
+            this.panelEsperaInterior.Controls.Add(this.textBoxEspera1);
+            this.panelEsperaInterior.Controls.Add(this.pictureBoxReloj);
+            this.panelEsperaInterior.Controls.Add(this.textBoxEspera2);
+            this.panelEsperaInterior.Location = new System.Drawing.Point(3, 3);
+            this.panelEsperaInterior.Name = "panelEsperaInterior";
+            this.panelEsperaInterior.Size = new System.Drawing.Size(370, 220);
+            this.panelEsperaInterior.TabIndex = 122;
             // 
             // textBoxEspera1
             // 
@@ -851,16 +851,16 @@ namespace ExportarDatosChamilo
             this.textBoxEspera1.Text = "Se están procesando las consultas y";
             this.textBoxEspera1.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
             // 
-            // pictureBox26
+            // pictureBoxReloj
             // 
-            this.pictureBox26.BackColor = System.Drawing.Color.White;
-            this.pictureBox26.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.pictureBox26.Image = global::ExportarDatosChamilo.Properties.Resources.RELOJ;
-            this.pictureBox26.Location = new System.Drawing.Point(53, 18);
-            this.pictureBox26.Name = "pictureBox26";
-            this.pictureBox26.Size = new System.Drawing.Size(260, 140);
-            this.pictureBox26.TabIndex = 121;
-            this.pictureBox26.TabStop = false;
+            this.pictureBoxReloj.BackColor = System.Drawing.Color.White;
+            this.pictureBoxReloj.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.pictureBoxReloj.Image = global::ExportarDatosChamilo.Properties.Resources.RELOJ;
+            this.pictureBoxReloj.Location = new System.Drawing.Point(53, 18);
+            this.pictureBoxReloj.Name = "pictureBoxReloj";
+            this.pictureBoxReloj.Size = new System.Drawing.Size(260, 140);
+            this.pictureBoxReloj.TabIndex = 121;
+            this.pictureBoxReloj.TabStop = false;
             // 
             // textBoxEspera2
             // 
@@ -1153,7 +1153,7 @@ namespace ExportarDatosChamilo
             this.Controls.Add(this.dataGridViewConsulta3);
             this.Controls.Add(this.dataGridViewConsulta2);
             this.Controls.Add(this.dataGridViewConsulta1);
-            this.Controls.Add(this.label2);
+            this.Controls.Add(this.labelPeriodo);
             this.Controls.Add(this.textBoxPeriodo);
             this.Controls.Add(this.comboBoxPeriodo);
             this.Controls.Add(this.labelTitulo);
@@ -1171,9 +1171,9 @@ namespace ExportarDatosChamilo
             ((System.ComponentModel.ISupportInitialize)(this.dataGridViewConsulta3)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.dataGridViewConsulta4)).EndInit();
             this.panelEspera.ResumeLayout(false);
-            this.panel21.ResumeLayout(false);
-            this.panel21.PerformLayout();
-            ((System.ComponentModel.ISupportInitialize)(this.pictureBox26)).EndInit();
+            this.panelEsperaInterior.ResumeLayout(false);
+            this.panelEsperaInterior.PerformLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.pictureBoxReloj)).EndInit();
             this.ResumeLayout(false);
             this.PerformLayout();
 
